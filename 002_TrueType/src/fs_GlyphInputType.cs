@@ -24,4 +24,8 @@ public partial class fs_GlyphInputType {
     public GetSFNTFunc GetSfntFragmentPtr;
     public _ClientIDRecord clientID;
     public _param param;
+
+    public fs_GlyphInputType() {
+        GetSfntFragmentPtr = CallBacks.sfnt_GetsfntFragmentPtr;
+    }
 }

@@ -177,6 +177,10 @@ namespace Avalon.Media.Text.TrueType {
     public class TrueTypeException : ApplicationException {
         private uint errorID;
 
+        public TrueTypeException(uint errorID) {
+            this.errorID = errorID;
+        }
+
         /// <summary>
         /// Exposes the unsigned code as int; codes above int.MaxValue come out negative.
         /// </summary>
