@@ -7,13 +7,14 @@ namespace Win32APIs
     internal class Module
     {
         /// <summary>
-        /// Each declaration is bound to native code rather than a DllImport, and skips the
-        /// runtime's unmanaged code security check.
+        /// The two code page calls are bound to kernel32 through DllImport; the other declarations
+        /// are bound to native code that no DllImport names. Each skips the runtime's unmanaged
+        /// code security check.
         /// </summary>
-        [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+        [DllImport("kernel32"), PreserveSig, SuppressUnmanagedCodeSecurity]
         public static extern int IsValidCodePage(uint codePage);
 
-        [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+        [DllImport("kernel32"), PreserveSig, SuppressUnmanagedCodeSecurity]
         public static extern int IsDBCSLeadByteEx(uint codePage, byte testChar);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]

@@ -1,0 +1,16 @@
+using Win32APIs;
+using Xunit;
+
+public class CodePageTests
+{
+    [Fact]
+    public void AsksKernel32WhetherCodePageIsInstalledAndByteIsLead()
+    {
+        Assert.True(MultiByte.IsCodePageInstalled(932));
+        Assert.False(MultiByte.IsCodePageInstalled(1));
+
+        Assert.True(MultiByte.IsCodePageLeadByte(932, 0x82));
+        Assert.False(MultiByte.IsCodePageLeadByte(932, 0x41));
+        Assert.False(MultiByte.IsCodePageLeadByte(1252, 0x82));
+    }
+}
