@@ -25,7 +25,7 @@ public class fs_GlyphInfoType {
     public unsafe byte *onCurve;
     public unsafe int *scaledCVT;
     /// <summary>
-    /// Int used as a flag telling whether an embedded bitmap was used instead of an outline.
+    /// Used as a flag telling whether an embedded bitmap was used instead of an outline.
     /// </summary>
     public ushort usBitmapFound;
     public verticalMetricsType verticalMetricInfo;
